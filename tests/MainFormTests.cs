@@ -28,6 +28,15 @@ namespace SyveRen.Tests
 
 		#region Jobs
 		[Fact]
+		public void Start_ListsThePortsAndTheLineSettings()
+		{
+			Assert.Contains("/dev/ttyUSB0", (string[])Get<ComboBox>("cboPort").DataSource);
+			Assert.Equal(new object[] { "9600", "None", "None", "One", "8" }, new object[] { Get<ComboBox>("cboBaud").SelectedItem,
+				Get<ComboBox>("cboParity").SelectedItem, Get<ComboBox>("cboHandShake").SelectedItem,
+				Get<ComboBox>("cboStopBits").SelectedItem, Get<TextBox>("txtDataBits").Text });
+		}
+
+		[Fact]
 		public void OpenAndClose_EnableAndDisableTheSensors()
 		{
 			Assert.False(Get<GroupBox>("gbSensors").Enabled);
