@@ -70,6 +70,8 @@ namespace SyveRen
 						combo.ValueMember = "Value";
 						break;
 					case TextBox text:
+						// Two hex digits at most, so a distance always fits in its byte.
+						text.MaxLength = 2;
 						text.KeyPress += HandleHexKeyPress;
 						text.LostFocus += Txt_LostFocus;
 						break;
@@ -167,7 +169,9 @@ namespace SyveRen
 			txtDataReceived.Text = BitConverter.ToString(obdeliaBosch6.GetDataReceived());
 			txtResult.Text = obdeliaBosch6.GetLastResult();
 			txtSendData.Text = BitConverter.ToString(obdeliaBosch6.GetSendData());
-			PopulateCurrentConfig();
+			// Only a good reply holds the config; after a failed one the boxes keep what they had.
+			if (obdeliaBosch6.GetLastStatus())
+				PopulateCurrentConfig();
 			var lastStatus = obdeliaBosch6.GetLastStatus() ? "PASS" : "FAIL";
 			lblCurrentStatus.Text = string.Format("{0} =  {1}", obdeliaBosch6.GetLastCommand(), lastStatus);
 		}
@@ -175,8 +179,8 @@ namespace SyveRen
 		private void BtnConfig_Click(object sender, EventArgs e)
 		{
 			// The frame is fixed at 12 bytes: six sensor type codes, then six distances. The
-			// distances are parsed as hex, so "1F" becomes 31 cm. A value above "FF" does not fit
-			// in a byte, and Convert.ToByte throws.
+			// distances are parsed as hex, so "1F" becomes 31 cm. A box holds two digits at most,
+			// so its value fits in a byte.
 			var bytes = new byte[12];
 			bytes[0] = Convert.ToByte(cboSensor1.SelectedValue);
 			bytes[1] = Convert.ToByte(cboSensor2.SelectedValue);

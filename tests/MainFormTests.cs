@@ -8,8 +8,9 @@ using Xunit;
 
 namespace SyveRen.Tests
 {
-	// Each job through MainForm, its real buttons pressed, on the unit's stand-in at /dev/ttyUSB0.
-	public class MainFormTests : IDisposable
+	// Each job through MainForm, its real buttons pressed, on the unit's stand-in at /dev/ttyUSB0, and Read
+	// Config on a line where no unit answers (the driver tests' SerialLine).
+	public class MainFormTests : IClassFixture<OBDELIA_Bosch6Tests.SerialLine>, IDisposable
 	{
 		private readonly MainForm form = new MainForm();
 
@@ -81,6 +82,21 @@ namespace SyveRen.Tests
 		}
 
 		[Fact]
+		public void ReadConfig_WithNoReply_FailsAndKeepsTheBoxes()
+		{
+			// A line on which no unit answers.
+			Get<ComboBox>("cboPort").DataSource = new[] { "/tmp/bosch6-driver" };
+			Press("btnOpenPort");
+			Get<TextBox>("txtDistance1").Text = "5";
+
+			Press("btnReadConfig");
+
+			Assert.Equal("Read Config =  FAIL", Get<Label>("lblCurrentStatus").Text);
+			Assert.Equal("No reply to Read Config", Get<TextBox>("txtResult").Text);
+			Assert.Equal("5", Get<TextBox>("txtDistance1").Text);
+		}
+
+		[Fact]
 		public void StartMeasure_ShowsTheDistancesOfTheFittedSensors()
 		{
 			Press("btnOpenPort");
@@ -95,7 +111,7 @@ namespace SyveRen.Tests
 		}
 
 		[Fact]
-		public void DistanceBox_TakesHexDigitsAndBackspaceOnly_AndTurnsEmptyIntoZero()
+		public void DistanceBox_TakesTwoHexDigitsAndBackspaceOnly_AndTurnsEmptyIntoZero()
 		{
 			var box = Get<TextBox>("txtDistance1");
 
@@ -104,6 +120,11 @@ namespace SyveRen.Tests
 			Assert.False(KeyPress(box, 'a'));
 			Assert.False(KeyPress(box, '9'));
 			Assert.False(KeyPress(box, '\b'));
+
+			box.Text = "10";
+			box.Select(2, 0);
+			Type(box, '0');
+			Assert.Equal("10", box.Text);
 
 			box.Text = " ";
 			Invoke(box, "OnLostFocus", EventArgs.Empty);
@@ -141,6 +162,13 @@ namespace SyveRen.Tests
 			var e = new KeyPressEventArgs(key);
 			Invoke(box, "OnKeyPress", e);
 			return e.Handled;
+		}
+
+		// A key typed into the box, as the window gets it.
+		private static void Type(TextBox box, char key)
+		{
+			var message = Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero);
+			typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { message });
 		}
 
 		private static void Invoke(Control control, string method, EventArgs e)
