@@ -85,7 +85,7 @@ namespace SyveRen.Tests
 		public void ReadConfig_WithNoReply_FailsAndKeepsTheBoxes()
 		{
 			// A line on which no unit answers.
-			Get<ComboBox>("cboPort").DataSource = new[] { "/tmp/bosch6-driver" };
+			Get<ComboBox>("cboPort").DataSource = new[] { OBDELIA_Bosch6Tests.DriverEnd };
 			Press("btnOpenPort");
 			Get<TextBox>("txtDistance1").Text = "5";
 

@@ -11,7 +11,7 @@ namespace SyveRen.Tests
 	// two pseudo-terminals linked by socat.
 	public class OBDELIA_Bosch6Tests : IClassFixture<OBDELIA_Bosch6Tests.SerialLine>, IDisposable
 	{
-		private const string DriverEnd = "/tmp/bosch6-driver";
+		internal const string DriverEnd = "/tmp/bosch6-driver";
 		private const string UnitEnd = "/tmp/bosch6-unit";
 
 		private readonly OBDELIA_Bosch6.OBDELIA_Bosch6 driver;
