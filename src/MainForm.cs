@@ -209,9 +209,7 @@ namespace SyveRen
 			obdeliaBosch6.StartMeasure();
 			Thread.Sleep(Convert.ToInt32(GetSetting("WaitForMeasure")));
 			txtDataReceived.Text = BitConverter.ToString(obdeliaBosch6.GetDataReceived());
-			var result = obdeliaBosch6.GetLastResult();
-
-			txtResult.Text = result;
+			txtResult.Text = obdeliaBosch6.GetLastResult();
 			txtSendData.Text = BitConverter.ToString(obdeliaBosch6.GetSendData());
 			var lastStatus = obdeliaBosch6.GetLastStatus() ? "PASS" : "FAIL";
 			lblCurrentStatus.Text = string.Format("{0} =  {1}", obdeliaBosch6.GetLastCommand(), lastStatus);
